@@ -112,7 +112,8 @@ public class ConfigForm : Form
             if (txtHotels.Text != "")
             {
                 // Convert.ToInt32 throws on non-numeric text before this key is written. Every key
-                // after it is then skipped, while the keys before it are already saved.
+                // after it is then skipped, while the keys before it are already saved, and the
+                // dialog stays open so the text can be corrected.
                 RetryCount =Convert.ToInt32( txtHotels.Text);
                 // The raw text is written here, but txtCars and the boxes after it write the
                 // parsed number. For example, "007" is stored as "007" here and as "7" for
@@ -178,16 +179,15 @@ public class ConfigForm : Form
             if (txtSites.Text != "")
             {
                 NotesText = txtSites.Text;
-                WritePrivateProfileString(StringConstants.ini_CommaSiteId_Sections, StringConstants.ini_CommaSiteId_Key, NotesText.Replace(((char)13).ToString(), ((char)13).ToString() + ((char)10).ToString()), IniPathHelper.GetINIFile(StringConstants.INIFileName));
+                // An INI value holds one line, so each line break is stored as a comma.
+                WritePrivateProfileString(StringConstants.ini_CommaSiteId_Sections, StringConstants.ini_CommaSiteId_Key, NotesText.Replace(((char)13).ToString() + ((char)10).ToString(), ",").Replace(((char)10).ToString(), ","), IniPathHelper.GetINIFile(StringConstants.INIFileName));
             }
+            this.Close();
         }
         catch (Exception err)
         {
             MessageBox.Show(err.Message);
         }
-        // Runs even after an error message, so a failed save still closes the dialog with only
-        // part of the settings written.
-        this.Close();
     }
     /// <summary>
     /// Reads every key in a fixed order, filling the control and its field together. The first

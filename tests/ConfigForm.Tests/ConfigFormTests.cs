@@ -59,7 +59,8 @@ public class ConfigFormTests : IDisposable
     {
         form.Show();
         ExpectMessages(messages, () => Control<Button>(form, button).PerformClick());
-        Assert.False(form.Visible);
+        // A message tells of an error, which leaves the dialog open.
+        Assert.Equal(messages > 0, form.Visible);
     }
 
     [Fact]
@@ -102,7 +103,7 @@ public class ConfigFormTests : IDisposable
         Control<CheckBox>(form, "chkFareScrape").Checked = true;
         Control<TextBox>(form, "txtCars").Text = "8";
         Control<RadioButton>(form, "radAuto").Checked = true;
-        Control<TextBox>(form, "txtSites").Text = "101,202";
+        Control<TextBox>(form, "txtSites").Text = "101,202\r\n303";
 
         Click(form, "Button1");
 
@@ -110,14 +111,14 @@ public class ConfigFormTests : IDisposable
         Assert.True(form.EnableFourthOption);
         Assert.Equal(8, form.FirstLimit);
         Assert.Equal(2, form.SelectedMode);
-        Assert.Equal("101,202", form.NotesText);
+        Assert.Equal("101,202\r\n303", form.NotesText);
         Assert.Contains("Car=8", File.ReadAllLines(IniFile));
         ConfigForm again = Open();
         Assert.False(Control<CheckBox>(again, "chkFareVerify").Checked);
         Assert.True(Control<CheckBox>(again, "chkFareScrape").Checked);
         Assert.Equal("8", Control<TextBox>(again, "txtCars").Text);
         Assert.True(Control<RadioButton>(again, "radAuto").Checked);
-        Assert.Equal("101,202", Control<TextBox>(again, "txtSites").Text);
+        Assert.Equal("101,202,303", Control<TextBox>(again, "txtSites").Text);
     }
 
     [Fact]
@@ -146,7 +147,7 @@ public class ConfigFormTests : IDisposable
     }
 
     [Fact]
-    public void OkSkipsEmptyBoxesAndStopsAtNonNumericOne()
+    public void OkSkipsEmptyBoxesAndStaysOpenAtNonNumericOne()
     {
         File.WriteAllText(IniFile, "[RetailSearch]\nCar=8\nHotel=4\n");
         ConfigForm form = Open();
@@ -164,5 +165,12 @@ public class ConfigFormTests : IDisposable
         Assert.DoesNotContain(lines, line => line.StartsWith("Flight"));
         Assert.Equal(4, form.SecondLimit);
         Assert.Equal(10, form.ThirdLimit);
+
+        Control<TextBox>(form, "txtRetailMaxVisist").Text = "7";
+        Click(form, "Button1");
+
+        lines = File.ReadAllLines(IniFile);
+        Assert.Contains("Hotel=7", lines);
+        Assert.Contains("Flight=12", lines);
     }
 }
