@@ -38,45 +38,45 @@ public class ConfigForm : Form
     private Panel Panel1;
     private TabControl tabFare;
     private TabPage TabFarepage;
-    private Button Button2;
-    private Button Button1;
+    private Button btnCancel;
+    private Button btnOK;
     private GroupBox grpFareHook;
-    private Label lblTimeOut;
+    private Label lblMaxVisit;
     private Label lblFareId;
     private Label lblFareScrape;
     private Label lblPage;
-    private TextBox txtFareScrape;
+    private TextBox txtFaresBEHotel;
     private Label Label6;
     private TextBox txtPageTimeOut;
     private Label lblFaresVerification;
     private Label lblAvg;
     private TextBox txtCostPage;
     private Label Label10;
-    private TextBox txtFlights;
+    private TextBox txtFaresBEFlight;
     private CheckBox chkFareScrape;
     private Label lblFaresBooking;
-    private CheckBox chkFareVerify;
+    private CheckBox chkAutoScrape;
     private Label lblRail;
     private Label lblHotel;
-    private TextBox txtHotels;
+    private TextBox txtFaresMaxHour;
     private GroupBox GroupBox4;
     private Label lblCarAdvice;
     private Label lblHotelAdvice;
     private TextBox txtCars;
     private Label lblFlightAdvice;
     private Label lblRailAdvice;
-    private TextBox txtRail;
+    private TextBox txtFlights;
     private RadioButton radManual;
     private Label Label20;
     private RadioButton radAuto;
-    private TextBox txtRetailMaxVisist;
-    private Label lblmaxVisit;
-    private CheckBox chkSiteScrape;
-    private CheckBox chkFaresScrape;
+    private TextBox txtHotels;
+    private Label lblTimeOut;
+    private CheckBox chkAutoFaresScrape;
+    private CheckBox chkAutoFaresVerify;
     private Label Label26;
     private Label Label27;
     private TextBox txtFareScrapeMaxHours;
-    private TabPage TabPage1;
+    private TabPage TabSitespage;
     private GroupBox GroupBox5;
     private Label Label31;
     private TextBox txtSites;
@@ -105,25 +105,25 @@ public class ConfigForm : Form
     {
         try
         {
-            EnableFirstOption = chkFareVerify.Checked;
+            EnableFirstOption = chkAutoScrape.Checked;
             // Booleans are written as strTrue or strFalse. LoadSettings reads them back with
             // Contains, so only the text of strTrue matters.
-            WritePrivateProfileString(StringConstants.ini_AutoScrape_Section, StringConstants.ini_AutoScrape_Key, chkFareVerify.Checked ? StringConstants.strTrue : StringConstants.strFalse, IniPathHelper.GetINIFile(StringConstants.INIFileName));
-            if (txtHotels.Text != "")
+            WritePrivateProfileString(StringConstants.ini_AutoScrape_Section, StringConstants.ini_AutoScrape_Key, chkAutoScrape.Checked ? StringConstants.strTrue : StringConstants.strFalse, IniPathHelper.GetINIFile(StringConstants.INIFileName));
+            if (txtFaresMaxHour.Text != "")
             {
                 // Convert.ToInt32 throws on non-numeric text before this key is written. Every key
                 // after it is then skipped, while the keys before it are already saved, and the
                 // dialog stays open so the text can be corrected.
-                RetryCount =Convert.ToInt32( txtHotels.Text);
+                RetryCount =Convert.ToInt32( txtFaresMaxHour.Text);
                 // The raw text is written here, but txtCars and the boxes after it write the
                 // parsed number. For example, "007" is stored as "007" here and as "7" for
                 // txtCars.
-                WritePrivateProfileString(StringConstants.ini_FaresMaxHour_Section, StringConstants.ini_FaresMaxHour_Key, txtHotels.Text, IniPathHelper.GetINIFile(StringConstants.INIFileName));
+                WritePrivateProfileString(StringConstants.ini_FaresMaxHour_Section, StringConstants.ini_FaresMaxHour_Key, txtFaresMaxHour.Text, IniPathHelper.GetINIFile(StringConstants.INIFileName));
             }
-            EnableSecondOption = chkSiteScrape.Checked;
-            WritePrivateProfileString(StringConstants.ini_AutoFaresScrape_Section, StringConstants.ini_AutoFaresScrape_Key, chkSiteScrape.Checked ? StringConstants.strTrue : StringConstants.strFalse, IniPathHelper.GetINIFile(StringConstants.INIFileName));
-            EnableThirdOption = chkFaresScrape.Checked;
-            WritePrivateProfileString(StringConstants.ini_AutoFaresVerify_Section, StringConstants.ini_AutoFaresVerify_Key, chkFaresScrape.Checked ? StringConstants.strTrue : StringConstants.strFalse, IniPathHelper.GetINIFile(StringConstants.INIFileName));
+            EnableSecondOption = chkAutoFaresScrape.Checked;
+            WritePrivateProfileString(StringConstants.ini_AutoFaresScrape_Section, StringConstants.ini_AutoFaresScrape_Key, chkAutoFaresScrape.Checked ? StringConstants.strTrue : StringConstants.strFalse, IniPathHelper.GetINIFile(StringConstants.INIFileName));
+            EnableThirdOption = chkAutoFaresVerify.Checked;
+            WritePrivateProfileString(StringConstants.ini_AutoFaresVerify_Section, StringConstants.ini_AutoFaresVerify_Key, chkAutoFaresVerify.Checked ? StringConstants.strTrue : StringConstants.strFalse, IniPathHelper.GetINIFile(StringConstants.INIFileName));
             if (txtFareScrapeMaxHours.Text != "")
             {
                 TimeoutSeconds = Convert.ToInt32(txtFareScrapeMaxHours.Text);
@@ -141,24 +141,24 @@ public class ConfigForm : Form
                 WritePrivateProfileString(StringConstants.ini_Car_Section, StringConstants.ini_Car_Key, FirstLimit.ToString(), IniPathHelper.GetINIFile(StringConstants.INIFileName));
             }
 
-            if (txtRetailMaxVisist.Text != "")
+            if (txtHotels.Text != "")
             {
-                SecondLimit =Convert.ToInt32( txtRetailMaxVisist.Text);
+                SecondLimit =Convert.ToInt32( txtHotels.Text);
                 WritePrivateProfileString(StringConstants.ini_Hotel_Section, StringConstants.ini_Hotel_Key, SecondLimit.ToString(), IniPathHelper.GetINIFile(StringConstants.INIFileName));
 
             }
 
-            if (txtRail.Text != "")
+            if (txtFlights.Text != "")
             {
-                ThirdLimit =Convert.ToInt32( txtRail.Text);
+                ThirdLimit =Convert.ToInt32( txtFlights.Text);
                 WritePrivateProfileString(StringConstants.ini_Flight_Section, StringConstants.ini_Flight_Key, ThirdLimit.ToString(), IniPathHelper.GetINIFile(StringConstants.INIFileName));
 
             }
             EnableFourthOption = chkFareScrape.Checked;
             WritePrivateProfileString(StringConstants.ini_FaresTask_Section, StringConstants.ini_FaresTask_Key, EnableFourthOption ? StringConstants.strTrue : StringConstants.strFalse, IniPathHelper.GetINIFile(StringConstants.INIFileName));
-            if (txtFlights.Text != "")
+            if (txtFaresBEFlight.Text != "")
             {
-                ThresholdC = Convert.ToInt32(txtFlights.Text);
+                ThresholdC = Convert.ToInt32(txtFaresBEFlight.Text);
                 WritePrivateProfileString(StringConstants.ini_FaresBEFlight_Section, StringConstants.ini_FaresBEFlight_Key, ThresholdC.ToString(), IniPathHelper.GetINIFile(StringConstants.INIFileName));
             }
             if (txtCostPage.Text != "")
@@ -171,16 +171,16 @@ public class ConfigForm : Form
                 ThresholdA = Convert.ToInt32(txtPageTimeOut.Text);
                 WritePrivateProfileString(StringConstants.ini_PageTimeOut_Section, StringConstants.ini_PageTimeOut_Key, ThresholdA.ToString(), IniPathHelper.GetINIFile(StringConstants.INIFileName));
             }
-            if (txtFareScrape.Text != "")
+            if (txtFaresBEHotel.Text != "")
             {
-                ThresholdB = Convert.ToInt32(txtFareScrape.Text);
+                ThresholdB = Convert.ToInt32(txtFaresBEHotel.Text);
                 WritePrivateProfileString(StringConstants.ini_FaresBEHotel_Section, StringConstants.ini_FaresBEHotel_Key, ThresholdB.ToString(), IniPathHelper.GetINIFile(StringConstants.INIFileName));
             }
             if (txtSites.Text != "")
             {
                 NotesText = txtSites.Text;
                 // An INI value holds one line, so each line break is stored as a comma.
-                WritePrivateProfileString(StringConstants.ini_CommaSiteId_Sections, StringConstants.ini_CommaSiteId_Key, NotesText.Replace(((char)13).ToString() + ((char)10).ToString(), ",").Replace(((char)10).ToString(), ","), IniPathHelper.GetINIFile(StringConstants.INIFileName));
+                WritePrivateProfileString(StringConstants.ini_CommaSiteId_Section, StringConstants.ini_CommaSiteId_Key, NotesText.Replace(((char)13).ToString() + ((char)10).ToString(), ",").Replace(((char)10).ToString(), ","), IniPathHelper.GetINIFile(StringConstants.INIFileName));
             }
             this.Close();
         }
@@ -204,7 +204,7 @@ public class ConfigForm : Form
             GetPrivateProfileString(StringConstants.ini_AutoScrape_Section,StringConstants.ini_AutoScrape_Key ,StringConstants.strTrue, strParse, 100, IniPathHelper.GetINIFile(StringConstants.INIFileName));
             // Any stored value that contains strTrue counts as checked. A missing key falls back
             // to strTrue, so this option is on by default.
-            EnableFirstOption =chkFareVerify.Checked = (strParse.TakeWhile<byte>((byte f1) =>
+            EnableFirstOption =chkAutoScrape.Checked = (strParse.TakeWhile<byte>((byte f1) =>
             {
                 return f1 != 0;
             })).Aggregate<byte, string>(string.Empty, (string current, byte x) =>
@@ -212,8 +212,8 @@ public class ConfigForm : Form
                 return current + (char)x;
             }).Contains((StringConstants.strTrue));
             strParse = new byte[100];
-            GetPrivateProfileString(StringConstants.ini_FaresMaxHour_Section, StringConstants.ini_FaresMaxHour_Key, StringConstants.strDefTR, strParse, 100, IniPathHelper.GetINIFile(StringConstants.INIFileName));
-            txtHotels.Text = (strParse.TakeWhile<byte>((byte f1) =>
+            GetPrivateProfileString(StringConstants.ini_FaresMaxHour_Section, StringConstants.ini_FaresMaxHour_Key, StringConstants.def_FaresMaxHour, strParse, 100, IniPathHelper.GetINIFile(StringConstants.INIFileName));
+            txtFaresMaxHour.Text = (strParse.TakeWhile<byte>((byte f1) =>
             {
                 return f1 != 0;
             })).Aggregate<byte, string>(string.Empty, (string current, byte x) =>
@@ -222,12 +222,12 @@ public class ConfigForm : Form
             });
             // The text box is filled before parsing. A non-numeric value therefore stays visible
             // in the box, the field keeps its initial 10, and loading stops here.
-            RetryCount =Convert.ToInt32(txtHotels.Text);
+            RetryCount =Convert.ToInt32(txtFaresMaxHour.Text);
             strParse = new byte[100];
             // Unlike the option above, a missing key here falls back to strFalse, so this one is
             // off by default.
             GetPrivateProfileString(StringConstants.ini_AutoFaresScrape_Section, StringConstants.ini_AutoFaresScrape_Key, StringConstants.strFalse, strParse, 100, IniPathHelper.GetINIFile(StringConstants.INIFileName));
-            EnableSecondOption =chkSiteScrape.Checked=( strParse.TakeWhile<byte>((byte f1) =>
+            EnableSecondOption =chkAutoFaresScrape.Checked=( strParse.TakeWhile<byte>((byte f1) =>
             {
                 return f1 != 0;
             })).Aggregate<byte, string>(string.Empty, (string current, byte x) =>
@@ -237,7 +237,7 @@ public class ConfigForm : Form
             strParse = new byte[100];
             // A missing key falls back to strTrue, so this option is on by default.
             GetPrivateProfileString(StringConstants.ini_AutoFaresVerify_Section, StringConstants.ini_AutoFaresVerify_Key, StringConstants.strTrue, strParse, 100, IniPathHelper.GetINIFile(StringConstants.INIFileName));
-            EnableThirdOption =chkFaresScrape.Checked=( strParse.TakeWhile<byte>((byte f1) =>
+            EnableThirdOption =chkAutoFaresVerify.Checked=( strParse.TakeWhile<byte>((byte f1) =>
             {
                 return f1 != 0;
             })).Aggregate<byte, string>(string.Empty, (string current, byte x) =>
@@ -286,24 +286,24 @@ public class ConfigForm : Form
             FirstLimit=Convert.ToInt32(txtCars.Text);
             strParse = new byte[100];
             GetPrivateProfileString(StringConstants.ini_Hotel_Section, StringConstants.ini_Hotel_Key, "3", strParse, 100, IniPathHelper.GetINIFile(StringConstants.INIFileName));
-            txtRetailMaxVisist.Text = (strParse.TakeWhile<byte>((byte f1) =>
+            txtHotels.Text = (strParse.TakeWhile<byte>((byte f1) =>
             {
                 return f1 != 0;
             })).Aggregate<byte, string>(string.Empty, (string current, byte x) =>
             {
                 return current + (char)x;
             });
-            SecondLimit =Convert.ToInt32( txtRetailMaxVisist.Text);
+            SecondLimit =Convert.ToInt32( txtHotels.Text);
             strParse = new byte[100];
             GetPrivateProfileString(StringConstants.ini_Flight_Section, StringConstants.ini_Flight_Key, StringConstants.def_FlightMax, strParse, 100, IniPathHelper.GetINIFile(StringConstants.INIFileName));
-            txtRail.Text = (strParse.TakeWhile<byte>((byte f1) =>
+            txtFlights.Text = (strParse.TakeWhile<byte>((byte f1) =>
                 {
                     return f1 != 0;
                 })).Aggregate<byte, string>(string.Empty, (string current, byte x) =>
                 {
                     return current + (char)x;
                 });
-            ThirdLimit =Convert.ToInt32( txtRail.Text);
+            ThirdLimit =Convert.ToInt32( txtFlights.Text);
             strParse = new byte[100];
             // A missing key falls back to strFalse, so this checkbox is cleared even though the
             // designer checks it.
@@ -317,14 +317,14 @@ public class ConfigForm : Form
                 }).Contains(StringConstants.strTrue);
             strParse = new byte[100];
             GetPrivateProfileString(StringConstants.ini_FaresBEFlight_Section, StringConstants.ini_FaresBEFlight_Key, "1", strParse, 100, IniPathHelper.GetINIFile(StringConstants.INIFileName));
-            txtFlights.Text = (strParse.TakeWhile<byte>((byte f1) =>
+            txtFaresBEFlight.Text = (strParse.TakeWhile<byte>((byte f1) =>
                 {
                     return f1 != 0;
                 })).Aggregate<byte, string>(string.Empty, (string current, byte x) =>
                 {
                     return current + (char)x;
                 });
-            ThresholdC =Convert.ToInt32( txtFlights.Text);
+            ThresholdC =Convert.ToInt32( txtFaresBEFlight.Text);
             strParse = new byte[100];
             GetPrivateProfileString(StringConstants.ini_CostPage_Section, StringConstants.ini_CostPage_Key, "5", strParse, 100, IniPathHelper.GetINIFile(StringConstants.INIFileName));
             txtCostPage.Text = (strParse.TakeWhile<byte>((byte f1) =>
@@ -346,19 +346,19 @@ public class ConfigForm : Form
             });
             ThresholdA =Convert.ToInt32( txtPageTimeOut.Text);
             strParse = new byte[100];
-            GetPrivateProfileString(StringConstants.ini_FaresBEHotel_Section, StringConstants.ini_FaresBEHotel_Key, StringConstants.def_RetailHotel, strParse, 100, IniPathHelper.GetINIFile(StringConstants.INIFileName));
-            txtFareScrape.Text = (strParse.TakeWhile<byte>((byte f1) =>
+            GetPrivateProfileString(StringConstants.ini_FaresBEHotel_Section, StringConstants.ini_FaresBEHotel_Key, StringConstants.def_FaresBEHotel, strParse, 100, IniPathHelper.GetINIFile(StringConstants.INIFileName));
+            txtFaresBEHotel.Text = (strParse.TakeWhile<byte>((byte f1) =>
                 {
                     return f1 != 0;
                 })).Aggregate<byte, string>(string.Empty, (string current, byte x) =>
                 {
                     return current + (char)x;
                 });
-            ThresholdB =Convert.ToInt32( txtFareScrape.Text);
+            ThresholdB =Convert.ToInt32( txtFaresBEHotel.Text);
             // The site list gets a 10000-byte buffer, so it can hold up to 9999 characters before
             // being cut short. A missing key gives an empty list.
             strParse = new byte[10000];
-            GetPrivateProfileString(StringConstants.ini_CommaSiteId_Sections, StringConstants.ini_CommaSiteId_Key, "", strParse, 10000, IniPathHelper.GetINIFile(StringConstants.INIFileName));
+            GetPrivateProfileString(StringConstants.ini_CommaSiteId_Section, StringConstants.ini_CommaSiteId_Key, "", strParse, 10000, IniPathHelper.GetINIFile(StringConstants.INIFileName));
             // Bare LF is widened to CRLF so the multiline text box shows separate lines. For
             // example, "a\nb" appears as two lines.
             NotesText =txtSites.Text = (strParse.TakeWhile<byte>((byte f1) =>
@@ -394,54 +394,54 @@ public class ConfigForm : Form
         this.Panel1 = new Panel();
         this.tabFare = new TabControl();
         this.TabFarepage = new TabPage();
-        this.chkFaresScrape = new CheckBox();
+        this.chkAutoFaresVerify = new CheckBox();
         this.Label26 = new Label();
         this.Label27 = new Label();
         this.txtFareScrapeMaxHours = new TextBox();
-        this.chkFareVerify = new CheckBox();
+        this.chkAutoScrape = new CheckBox();
         this.lblRail = new Label();
         this.grpFareHook = new GroupBox();
-        this.lblTimeOut = new Label();
+        this.lblMaxVisit = new Label();
         this.lblFareId = new Label();
         this.lblFareScrape = new Label();
         this.lblPage = new Label();
-        this.txtFareScrape = new TextBox();
+        this.txtFaresBEHotel = new TextBox();
         this.Label6 = new Label();
         this.txtPageTimeOut = new TextBox();
         this.lblFaresVerification = new Label();
         this.lblAvg = new Label();
         this.txtCostPage = new TextBox();
         this.Label10 = new Label();
-        this.txtFlights = new TextBox();
+        this.txtFaresBEFlight = new TextBox();
         this.chkFareScrape = new CheckBox();
         this.lblFaresBooking = new Label();
         this.lblHotel = new Label();
-        this.txtHotels = new TextBox();
+        this.txtFaresMaxHour = new TextBox();
         this.GroupBox4 = new GroupBox();
         this.lblCarAdvice = new Label();
         this.lblHotelAdvice = new Label();
         this.txtCars = new TextBox();
         this.lblFlightAdvice = new Label();
         this.lblRailAdvice = new Label();
-        this.txtRail = new TextBox();
+        this.txtFlights = new TextBox();
         this.radManual = new RadioButton();
         this.Label20 = new Label();
         this.radAuto = new RadioButton();
-        this.txtRetailMaxVisist = new TextBox();
-        this.lblmaxVisit = new Label();
-        this.chkSiteScrape = new CheckBox();
-        this.TabPage1 = new TabPage();
+        this.txtHotels = new TextBox();
+        this.lblTimeOut = new Label();
+        this.chkAutoFaresScrape = new CheckBox();
+        this.TabSitespage = new TabPage();
         this.GroupBox5 = new GroupBox();
         this.Label31 = new Label();
         this.txtSites = new TextBox();
-        this.Button2 = new Button();
-        this.Button1 = new Button();
+        this.btnCancel = new Button();
+        this.btnOK = new Button();
         this.Panel1.SuspendLayout();
         this.tabFare.SuspendLayout();
         this.TabFarepage.SuspendLayout();
         this.grpFareHook.SuspendLayout();
         this.GroupBox4.SuspendLayout();
-        this.TabPage1.SuspendLayout();
+        this.TabSitespage.SuspendLayout();
         this.GroupBox5.SuspendLayout();
         this.SuspendLayout();
         this.Panel1.BackColor = Color.Transparent;
@@ -452,7 +452,7 @@ public class ConfigForm : Form
         this.Panel1.Size = new Size(813, 436);
         this.Panel1.TabIndex = 0;
         this.tabFare.Controls.Add(this.TabFarepage);
-        this.tabFare.Controls.Add(this.TabPage1);
+        this.tabFare.Controls.Add(this.TabSitespage);
         this.tabFare.Dock = DockStyle.Top;
         this.tabFare.Location = new Point(0, 0);
         this.tabFare.Name = "tabFare";
@@ -460,33 +460,33 @@ public class ConfigForm : Form
         this.tabFare.Size = new Size(811, 431);
         this.tabFare.TabIndex = 0;
         this.TabFarepage.BackColor = Color.FromArgb(253, 251, 251);
-        this.TabFarepage.Controls.Add(this.chkFaresScrape);
+        this.TabFarepage.Controls.Add(this.chkAutoFaresVerify);
         this.TabFarepage.Controls.Add(this.Label26);
         this.TabFarepage.Controls.Add(this.Label27);
         this.TabFarepage.Controls.Add(this.txtFareScrapeMaxHours);
-        this.TabFarepage.Controls.Add(this.chkFareVerify);
+        this.TabFarepage.Controls.Add(this.chkAutoScrape);
         this.TabFarepage.Controls.Add(this.lblRail);
         this.TabFarepage.Controls.Add(this.grpFareHook);
         this.TabFarepage.Controls.Add(this.lblHotel);
-        this.TabFarepage.Controls.Add(this.txtHotels);
+        this.TabFarepage.Controls.Add(this.txtFaresMaxHour);
         this.TabFarepage.Controls.Add(this.GroupBox4);
-        this.TabFarepage.Controls.Add(this.lblmaxVisit);
-        this.TabFarepage.Controls.Add(this.chkSiteScrape);
+        this.TabFarepage.Controls.Add(this.lblTimeOut);
+        this.TabFarepage.Controls.Add(this.chkAutoFaresScrape);
         this.TabFarepage.Location = new Point(4, 22);
         this.TabFarepage.Name = "TabFarepage";
         this.TabFarepage.Padding = new Padding(3);
         this.TabFarepage.Size = new Size(803, 405);
         this.TabFarepage.TabIndex = 0;
         this.TabFarepage.Text = "Fares Scrape";
-        this.chkFaresScrape.AutoSize = true;
-        this.chkFaresScrape.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
-        this.chkFaresScrape.ForeColor = Color.Black;
-        this.chkFaresScrape.Location = new Point(10, 110);
-        this.chkFaresScrape.Name = "Label31";
-        this.chkFaresScrape.Size = new Size(227, 17);
-        this.chkFaresScrape.TabIndex = 57;
-        this.chkFaresScrape.Text = "Scrape sites for the following Site IDs";
-        this.chkFaresScrape.UseVisualStyleBackColor = true;
+        this.chkAutoFaresVerify.AutoSize = true;
+        this.chkAutoFaresVerify.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
+        this.chkAutoFaresVerify.ForeColor = Color.Black;
+        this.chkAutoFaresVerify.Location = new Point(10, 110);
+        this.chkAutoFaresVerify.Name = "Label31";
+        this.chkAutoFaresVerify.Size = new Size(227, 17);
+        this.chkAutoFaresVerify.TabIndex = 57;
+        this.chkAutoFaresVerify.Text = "Scrape sites for the following Site IDs";
+        this.chkAutoFaresVerify.UseVisualStyleBackColor = true;
         this.Label26.AutoSize = true;
         this.Label26.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
         this.Label26.ForeColor = Color.Black;
@@ -511,17 +511,17 @@ public class ConfigForm : Form
         this.txtFareScrapeMaxHours.TabIndex = 54;
         this.txtFareScrapeMaxHours.Text = "18";
         this.txtFareScrapeMaxHours.TextAlign = HorizontalAlignment.Center;
-        this.chkFareVerify.AutoSize = true;
-        this.chkFareVerify.Checked = true;
-        this.chkFareVerify.CheckState = CheckState.Checked;
-        this.chkFareVerify.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 178);
-        this.chkFareVerify.ForeColor = Color.Black;
-        this.chkFareVerify.Location = new Point(10, 10);
-        this.chkFareVerify.Name = "chkFaresScrape";
-        this.chkFareVerify.Size = new Size(297, 17);
-        this.chkFareVerify.TabIndex = 19;
-        this.chkFareVerify.Text = "Automatically  start consolidator scraping on startup";
-        this.chkFareVerify.UseVisualStyleBackColor = true;
+        this.chkAutoScrape.AutoSize = true;
+        this.chkAutoScrape.Checked = true;
+        this.chkAutoScrape.CheckState = CheckState.Checked;
+        this.chkAutoScrape.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 178);
+        this.chkAutoScrape.ForeColor = Color.Black;
+        this.chkAutoScrape.Location = new Point(10, 10);
+        this.chkAutoScrape.Name = "chkFaresScrape";
+        this.chkAutoScrape.Size = new Size(297, 17);
+        this.chkAutoScrape.TabIndex = 19;
+        this.chkAutoScrape.Text = "Automatically  start consolidator scraping on startup";
+        this.chkAutoScrape.UseVisualStyleBackColor = true;
         this.lblRail.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 178);
         this.lblRail.ForeColor = Color.Blue;
         this.lblRail.Location = new Point(26, 31);
@@ -529,18 +529,18 @@ public class ConfigForm : Form
         this.lblRail.Size = new Size(759, 24);
         this.lblRail.TabIndex = 26;
         this.lblRail.Text = "Limit the maximum time to be taken in the consolidator scraping, to avoid blocking run time.";
-        this.grpFareHook.Controls.Add(this.lblTimeOut);
+        this.grpFareHook.Controls.Add(this.lblMaxVisit);
         this.grpFareHook.Controls.Add(this.lblFareId);
         this.grpFareHook.Controls.Add(this.lblFareScrape);
         this.grpFareHook.Controls.Add(this.lblPage);
-        this.grpFareHook.Controls.Add(this.txtFareScrape);
+        this.grpFareHook.Controls.Add(this.txtFaresBEHotel);
         this.grpFareHook.Controls.Add(this.Label6);
         this.grpFareHook.Controls.Add(this.txtPageTimeOut);
         this.grpFareHook.Controls.Add(this.lblFaresVerification);
         this.grpFareHook.Controls.Add(this.lblAvg);
         this.grpFareHook.Controls.Add(this.txtCostPage);
         this.grpFareHook.Controls.Add(this.Label10);
-        this.grpFareHook.Controls.Add(this.txtFlights);
+        this.grpFareHook.Controls.Add(this.txtFaresBEFlight);
         this.grpFareHook.Controls.Add(this.chkFareScrape);
         this.grpFareHook.Controls.Add(this.lblFaresBooking);
         this.grpFareHook.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Bold, GraphicsUnit.Point, 0);
@@ -550,14 +550,14 @@ public class ConfigForm : Form
         this.grpFareHook.TabIndex = 53;
         this.grpFareHook.TabStop = false;
         this.grpFareHook.Text = "Integrated booking";
-        this.lblTimeOut.AutoSize = true;
-        this.lblTimeOut.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 178);
-        this.lblTimeOut.ForeColor = Color.Black;
-        this.lblTimeOut.Location = new Point(6, 110);
-        this.lblTimeOut.Name = "Label27";
-        this.lblTimeOut.Size = new Size(246, 13);
-        this.lblTimeOut.TabIndex = 46;
-        this.lblTimeOut.Text = "Maximum page visits for capturing consolidator";
+        this.lblMaxVisit.AutoSize = true;
+        this.lblMaxVisit.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 178);
+        this.lblMaxVisit.ForeColor = Color.Black;
+        this.lblMaxVisit.Location = new Point(6, 110);
+        this.lblMaxVisit.Name = "Label27";
+        this.lblMaxVisit.Size = new Size(246, 13);
+        this.lblMaxVisit.TabIndex = 46;
+        this.lblMaxVisit.Text = "Maximum page visits for capturing consolidator";
         this.lblFareId.AutoSize = true;
         this.lblFareId.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 178);
         this.lblFareId.ForeColor = Color.Black;
@@ -582,13 +582,13 @@ public class ConfigForm : Form
         this.lblPage.Size = new Size(74, 13);
         this.lblPage.TabIndex = 43;
         this.lblPage.Text = "hours that are";
-        this.txtFareScrape.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 178);
-        this.txtFareScrape.Location = new Point(426, 78);
-        this.txtFareScrape.Name = "txtRetailMaxVisist";
-        this.txtFareScrape.Size = new Size(66, 20);
-        this.txtFareScrape.TabIndex = 42;
-        this.txtFareScrape.Text = "2";
-        this.txtFareScrape.TextAlign = HorizontalAlignment.Center;
+        this.txtFaresBEHotel.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 178);
+        this.txtFaresBEHotel.Location = new Point(426, 78);
+        this.txtFaresBEHotel.Name = "txtRetailMaxVisist";
+        this.txtFaresBEHotel.Size = new Size(66, 20);
+        this.txtFaresBEHotel.TabIndex = 42;
+        this.txtFaresBEHotel.Text = "2";
+        this.txtFaresBEHotel.TextAlign = HorizontalAlignment.Center;
         this.Label6.AutoSize = true;
         this.Label6.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 178);
         this.Label6.ForeColor = Color.Maroon;
@@ -635,13 +635,13 @@ public class ConfigForm : Form
         this.Label10.Size = new Size(60, 13);
         this.Label10.TabIndex = 36;
         this.Label10.Text = "Minutes for";
-        this.txtFlights.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 178);
-        this.txtFlights.Location = new Point(333, 108);
-        this.txtFlights.Name = "txtFlights";
-        this.txtFlights.Size = new Size(66, 20);
-        this.txtFlights.TabIndex = 35;
-        this.txtFlights.Text = "1";
-        this.txtFlights.TextAlign = HorizontalAlignment.Center;
+        this.txtFaresBEFlight.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 178);
+        this.txtFaresBEFlight.Location = new Point(333, 108);
+        this.txtFaresBEFlight.Name = "txtFlights";
+        this.txtFaresBEFlight.Size = new Size(66, 20);
+        this.txtFaresBEFlight.TabIndex = 35;
+        this.txtFaresBEFlight.Text = "1";
+        this.txtFaresBEFlight.TextAlign = HorizontalAlignment.Center;
         this.chkFareScrape.AutoSize = true;
         this.chkFareScrape.Checked = true;
         this.chkFareScrape.CheckState = CheckState.Checked;
@@ -668,26 +668,26 @@ public class ConfigForm : Form
         this.lblHotel.Size = new Size(45, 13);
         this.lblHotel.TabIndex = 22;
         this.lblHotel.Text = "minutes";
-        this.txtHotels.BackColor = SystemColors.Info;
-        this.txtHotels.BorderStyle = BorderStyle.FixedSingle;
-        this.txtHotels.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 178);
-        this.txtHotels.ForeColor = Color.Black;
-        this.txtHotels.Location = new Point(309, 8);
-        this.txtHotels.Name = "chkFareScrape";
-        this.txtHotels.Size = new Size(55, 20);
-        this.txtHotels.TabIndex = 21;
-        this.txtHotels.Text = "30";
-        this.txtHotels.TextAlign = HorizontalAlignment.Center;
+        this.txtFaresMaxHour.BackColor = SystemColors.Info;
+        this.txtFaresMaxHour.BorderStyle = BorderStyle.FixedSingle;
+        this.txtFaresMaxHour.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 178);
+        this.txtFaresMaxHour.ForeColor = Color.Black;
+        this.txtFaresMaxHour.Location = new Point(309, 8);
+        this.txtFaresMaxHour.Name = "chkFareScrape";
+        this.txtFaresMaxHour.Size = new Size(55, 20);
+        this.txtFaresMaxHour.TabIndex = 21;
+        this.txtFaresMaxHour.Text = "30";
+        this.txtFaresMaxHour.TextAlign = HorizontalAlignment.Center;
         this.GroupBox4.Controls.Add(this.lblCarAdvice);
         this.GroupBox4.Controls.Add(this.lblHotelAdvice);
         this.GroupBox4.Controls.Add(this.txtCars);
         this.GroupBox4.Controls.Add(this.lblFlightAdvice);
         this.GroupBox4.Controls.Add(this.lblRailAdvice);
-        this.GroupBox4.Controls.Add(this.txtRail);
+        this.GroupBox4.Controls.Add(this.txtFlights);
         this.GroupBox4.Controls.Add(this.radManual);
         this.GroupBox4.Controls.Add(this.Label20);
         this.GroupBox4.Controls.Add(this.radAuto);
-        this.GroupBox4.Controls.Add(this.txtRetailMaxVisist);
+        this.GroupBox4.Controls.Add(this.txtHotels);
         this.GroupBox4.Font = new Font("Microsoft Sans Serif", 9f, FontStyle.Bold, GraphicsUnit.Point, 178);
         this.GroupBox4.Location = new Point(6, 156);
         this.GroupBox4.Name = "GroupBox5";
@@ -734,14 +734,14 @@ public class ConfigForm : Form
         this.lblRailAdvice.Size = new Size(47, 13);
         this.lblRailAdvice.TabIndex = 24;
         this.lblRailAdvice.Text = StringConstants.lblRailAdviceText;
-        this.txtRail.BorderStyle = BorderStyle.FixedSingle;
-        this.txtRail.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 178);
-        this.txtRail.Location = new Point(488, 80);
-        this.txtRail.Name = "txtCostPage";
-        this.txtRail.Size = new Size(66, 20);
-        this.txtRail.TabIndex = 32;
-        this.txtRail.Text = "10";
-        this.txtRail.TextAlign = HorizontalAlignment.Center;
+        this.txtFlights.BorderStyle = BorderStyle.FixedSingle;
+        this.txtFlights.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 178);
+        this.txtFlights.Location = new Point(488, 80);
+        this.txtFlights.Name = "txtCostPage";
+        this.txtFlights.Size = new Size(66, 20);
+        this.txtFlights.TabIndex = 32;
+        this.txtFlights.Text = "10";
+        this.txtFlights.TextAlign = HorizontalAlignment.Center;
         this.radManual.AutoSize = true;
         this.radManual.Checked = true;
         this.radManual.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 178);
@@ -770,38 +770,38 @@ public class ConfigForm : Form
         this.radAuto.TabIndex = 29;
         this.radAuto.Text = "Automatically search for next available xxxxx retail";
         this.radAuto.UseVisualStyleBackColor = true;
-        this.txtRetailMaxVisist.BorderStyle = BorderStyle.FixedSingle;
-        this.txtRetailMaxVisist.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 178);
-        this.txtRetailMaxVisist.Location = new Point(338, 80);
-        this.txtRetailMaxVisist.Name = "txtRail";
-        this.txtRetailMaxVisist.Size = new Size(66, 20);
-        this.txtRetailMaxVisist.TabIndex = 30;
-        this.txtRetailMaxVisist.Text = "5";
-        this.txtRetailMaxVisist.TextAlign = HorizontalAlignment.Center;
-        this.lblmaxVisit.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 178);
-        this.lblmaxVisit.ForeColor = Color.Blue;
-        this.lblmaxVisit.Location = new Point(26, 73);
-        this.lblmaxVisit.Name = "lblTimeOut";
-        this.lblmaxVisit.Size = new Size(773, 37);
-        this.lblmaxVisit.TabIndex = 50;
-        this.lblmaxVisit.Text = Resources.GetString("lblTimeOut.Text");
-        this.chkSiteScrape.AutoSize = true;
-        this.chkSiteScrape.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 178);
-        this.chkSiteScrape.ForeColor = Color.Black;
-        this.chkSiteScrape.Location = new Point(10, 55);
-        this.chkSiteScrape.Name = "lblRailAdvice";
-        this.chkSiteScrape.Size = new Size(418, 17);
-        this.chkSiteScrape.TabIndex = 49;
-        this.chkSiteScrape.Text = "Allow web pages to wait only";
-        this.chkSiteScrape.UseVisualStyleBackColor = true;
-        this.TabPage1.Controls.Add(this.GroupBox5);
-        this.TabPage1.Location = new Point(4, 22);
-        this.TabPage1.Name = StringConstants.TabPage1Name;
-        this.TabPage1.Padding = new Padding(3);
-        this.TabPage1.Size = new Size(803, 405);
-        this.TabPage1.TabIndex = 1;
-        this.TabPage1.Text = StringConstants.TabPage1Text;
-        this.TabPage1.UseVisualStyleBackColor = true;
+        this.txtHotels.BorderStyle = BorderStyle.FixedSingle;
+        this.txtHotels.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 178);
+        this.txtHotels.Location = new Point(338, 80);
+        this.txtHotels.Name = "txtRail";
+        this.txtHotels.Size = new Size(66, 20);
+        this.txtHotels.TabIndex = 30;
+        this.txtHotels.Text = "5";
+        this.txtHotels.TextAlign = HorizontalAlignment.Center;
+        this.lblTimeOut.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 178);
+        this.lblTimeOut.ForeColor = Color.Blue;
+        this.lblTimeOut.Location = new Point(26, 73);
+        this.lblTimeOut.Name = "lblTimeOut";
+        this.lblTimeOut.Size = new Size(773, 37);
+        this.lblTimeOut.TabIndex = 50;
+        this.lblTimeOut.Text = Resources.GetString("lblTimeOut.Text");
+        this.chkAutoFaresScrape.AutoSize = true;
+        this.chkAutoFaresScrape.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 178);
+        this.chkAutoFaresScrape.ForeColor = Color.Black;
+        this.chkAutoFaresScrape.Location = new Point(10, 55);
+        this.chkAutoFaresScrape.Name = "lblRailAdvice";
+        this.chkAutoFaresScrape.Size = new Size(418, 17);
+        this.chkAutoFaresScrape.TabIndex = 49;
+        this.chkAutoFaresScrape.Text = "Allow web pages to wait only";
+        this.chkAutoFaresScrape.UseVisualStyleBackColor = true;
+        this.TabSitespage.Controls.Add(this.GroupBox5);
+        this.TabSitespage.Location = new Point(4, 22);
+        this.TabSitespage.Name = StringConstants.TabSitespageName;
+        this.TabSitespage.Padding = new Padding(3);
+        this.TabSitespage.Size = new Size(803, 405);
+        this.TabSitespage.TabIndex = 1;
+        this.TabSitespage.Text = StringConstants.TabSitespageText;
+        this.TabSitespage.UseVisualStyleBackColor = true;
         this.GroupBox5.Controls.Add(this.Label31);
         this.GroupBox5.Controls.Add(this.txtSites);
         this.GroupBox5.Location = new Point(6, 3);
@@ -822,32 +822,32 @@ public class ConfigForm : Form
         this.txtSites.Name = "txtSites";
         this.txtSites.Size = new Size(780, 363);
         this.txtSites.TabIndex = 0;
-        this.Button2.BackColor = Color.Transparent;
-        this.Button2.BackgroundImage = (Image)Resources.GetObject("btnCancel.BackgroundImage");
-        this.Button2.FlatStyle = FlatStyle.Popup;
-        this.Button2.Location = new Point(711, 442);
-        this.Button2.Name = "btnCancel";
-        this.Button2.Size = new Size(100, 30);
-        this.Button2.TabIndex = 1;
-        this.Button2.Text = "Cancel";
-        this.Button2.UseVisualStyleBackColor = false;
-        this.Button2.Click += new EventHandler(this.btnCancel_Click);
-        this.Button1.BackColor = Color.Transparent;
-        this.Button1.BackgroundImage = (Image)Resources.GetObject("btnOK.BackgroundImage");
-        this.Button1.FlatStyle = FlatStyle.Popup;
-        this.Button1.Location = new Point(605, 442);
-        this.Button1.Name = "btnOK";
-        this.Button1.Size = new Size(100, 30);
-        this.Button1.TabIndex = 1;
-        this.Button1.Text = "OK";
-        this.Button1.UseVisualStyleBackColor = false;
-        this.Button1.Click += new EventHandler(this.btnOK_Click);
+        this.btnCancel.BackColor = Color.Transparent;
+        this.btnCancel.BackgroundImage = (Image)Resources.GetObject("btnCancel.BackgroundImage");
+        this.btnCancel.FlatStyle = FlatStyle.Popup;
+        this.btnCancel.Location = new Point(711, 442);
+        this.btnCancel.Name = "btnCancel";
+        this.btnCancel.Size = new Size(100, 30);
+        this.btnCancel.TabIndex = 1;
+        this.btnCancel.Text = "Cancel";
+        this.btnCancel.UseVisualStyleBackColor = false;
+        this.btnCancel.Click += new EventHandler(this.btnCancel_Click);
+        this.btnOK.BackColor = Color.Transparent;
+        this.btnOK.BackgroundImage = (Image)Resources.GetObject("btnOK.BackgroundImage");
+        this.btnOK.FlatStyle = FlatStyle.Popup;
+        this.btnOK.Location = new Point(605, 442);
+        this.btnOK.Name = "btnOK";
+        this.btnOK.Size = new Size(100, 30);
+        this.btnOK.TabIndex = 1;
+        this.btnOK.Text = "OK";
+        this.btnOK.UseVisualStyleBackColor = false;
+        this.btnOK.Click += new EventHandler(this.btnOK_Click);
         this.AutoScaleDimensions = new SizeF(6f, 13f);
         this.AutoScaleMode = AutoScaleMode.Font;
         this.BackColor = Color.FromArgb(253, 251, 251);
         this.ClientSize = new Size(815, 475);
-        this.Controls.Add(this.Button2);
-        this.Controls.Add(this.Button1);
+        this.Controls.Add(this.btnCancel);
+        this.Controls.Add(this.btnOK);
         this.Controls.Add(this.Panel1);
         this.Icon = (Icon)Resources.GetObject("$this.Icon");
         this.MaximizeBox = false;
@@ -863,7 +863,7 @@ public class ConfigForm : Form
         this.grpFareHook.PerformLayout();
         this.GroupBox4.ResumeLayout(false);
         this.GroupBox4.PerformLayout();
-        this.TabPage1.ResumeLayout(false);
+        this.TabSitespage.ResumeLayout(false);
         this.GroupBox5.ResumeLayout(false);
         this.GroupBox5.PerformLayout();
         this.ResumeLayout(false);

@@ -37,22 +37,22 @@ public static class StringConstants
     public const string ini_FaresBEHotel_Section = "Booking";
     public const string ini_FaresBEHotel_Key = "FaresBEHotel";
 
-    public const string ini_CommaSiteId_Sections = "Sites";
+    public const string ini_CommaSiteId_Section = "Sites";
     public const string ini_CommaSiteId_Key = "CommaSiteId";
 
     public const string strTrue = "True";
     public const string strFalse = "False";
 
-    public const string strDefTR = "30";
+    public const string def_FaresMaxHour = "30";
     public const string def_FaresBEMax = "18";
     public const string def_FlightMax = "10";
     public const string def_WebPageWait = "30";
-    public const string def_RetailHotel = "2";
+    public const string def_FaresBEHotel = "2";
 
     public const string lblRailAdviceName = "lblRailAdvice";
     public const string lblRailAdviceText = "minutes";
     public const string lblFareScrapeName = "lblFareScrape";
     public const string lblFareScrapeText = "days";
-    public const string TabPage1Name = "TabSitespage";
-    public const string TabPage1Text = "Site IDs";
+    public const string TabSitespageName = "TabSitespage";
+    public const string TabSitespageText = "Site IDs";
 }

@@ -69,7 +69,7 @@ public class ConfigFormTests : IDisposable
         ConfigForm form = Open();
 
         Assert.True(form.EnableFirstOption);
-        Assert.True(Control<CheckBox>(form, "chkFareVerify").Checked);
+        Assert.True(Control<CheckBox>(form, "chkAutoScrape").Checked);
         Assert.False(form.EnableFourthOption);
         Assert.False(Control<CheckBox>(form, "chkFareScrape").Checked);
         Assert.Equal(1, form.SelectedMode);
@@ -86,7 +86,7 @@ public class ConfigFormTests : IDisposable
         ConfigForm form = Open();
 
         Assert.False(form.EnableFirstOption);
-        Assert.False(Control<CheckBox>(form, "chkFareVerify").Checked);
+        Assert.False(Control<CheckBox>(form, "chkAutoScrape").Checked);
         Assert.True(form.EnableFourthOption);
         Assert.Equal(2, form.SelectedMode);
         Assert.True(Control<RadioButton>(form, "radAuto").Checked);
@@ -99,13 +99,13 @@ public class ConfigFormTests : IDisposable
     public void OkWritesEverySettingAndCloses()
     {
         ConfigForm form = Open();
-        Control<CheckBox>(form, "chkFareVerify").Checked = false;
+        Control<CheckBox>(form, "chkAutoScrape").Checked = false;
         Control<CheckBox>(form, "chkFareScrape").Checked = true;
         Control<TextBox>(form, "txtCars").Text = "8";
         Control<RadioButton>(form, "radAuto").Checked = true;
         Control<TextBox>(form, "txtSites").Text = "101,202\r\n303";
 
-        Click(form, "Button1");
+        Click(form, "btnOK");
 
         Assert.False(form.EnableFirstOption);
         Assert.True(form.EnableFourthOption);
@@ -114,7 +114,7 @@ public class ConfigFormTests : IDisposable
         Assert.Equal("101,202\r\n303", form.NotesText);
         Assert.Contains("Car=8", File.ReadAllLines(IniFile));
         ConfigForm again = Open();
-        Assert.False(Control<CheckBox>(again, "chkFareVerify").Checked);
+        Assert.False(Control<CheckBox>(again, "chkAutoScrape").Checked);
         Assert.True(Control<CheckBox>(again, "chkFareScrape").Checked);
         Assert.Equal("8", Control<TextBox>(again, "txtCars").Text);
         Assert.True(Control<RadioButton>(again, "radAuto").Checked);
@@ -127,7 +127,7 @@ public class ConfigFormTests : IDisposable
         ConfigForm form = Open();
         Control<TextBox>(form, "txtCars").Text = "8";
 
-        Click(form, "Button2");
+        Click(form, "btnCancel");
 
         Assert.False(File.Exists(IniFile));
     }
@@ -151,12 +151,12 @@ public class ConfigFormTests : IDisposable
     {
         File.WriteAllText(IniFile, "[RetailSearch]\nCar=8\nHotel=4\n");
         ConfigForm form = Open();
-        Control<TextBox>(form, "txtHotels").Text = "45";
+        Control<TextBox>(form, "txtFaresMaxHour").Text = "45";
         Control<TextBox>(form, "txtCars").Text = "";
-        Control<TextBox>(form, "txtRetailMaxVisist").Text = "x";
-        Control<TextBox>(form, "txtRail").Text = "12";
+        Control<TextBox>(form, "txtHotels").Text = "x";
+        Control<TextBox>(form, "txtFlights").Text = "12";
 
-        Click(form, "Button1", messages: 1);
+        Click(form, "btnOK", messages: 1);
 
         string[] lines = File.ReadAllLines(IniFile);
         Assert.Contains("FaresMaxHour=45", lines);
@@ -166,8 +166,8 @@ public class ConfigFormTests : IDisposable
         Assert.Equal(4, form.SecondLimit);
         Assert.Equal(10, form.ThirdLimit);
 
-        Control<TextBox>(form, "txtRetailMaxVisist").Text = "7";
-        Click(form, "Button1");
+        Control<TextBox>(form, "txtHotels").Text = "7";
+        Click(form, "btnOK");
 
         lines = File.ReadAllLines(IniFile);
         Assert.Contains("Hotel=7", lines);
