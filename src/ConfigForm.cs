@@ -132,7 +132,7 @@ public class ConfigForm : Form
 
             // Mode 1 means manual and 2 means automatic. This matches the test in LoadSettings,
             // where only "1" selects manual.
-            SelectedMode = radManual.Checked == true ? 1 : 2;
+            SelectedMode = radManual.Checked ? 1 : 2;
             WritePrivateProfileString(StringConstants.ini_searchMethod_Section, StringConstants.ini_searchMethod_Key, SelectedMode.ToString(), IniPathHelper.GetINIFile(StringConstants.INIFileName));
 
             if (txtCars.Text != "")
@@ -180,7 +180,7 @@ public class ConfigForm : Form
             {
                 NotesText = txtSites.Text;
                 // An INI value holds one line, so each line break is stored as a comma.
-                WritePrivateProfileString(StringConstants.ini_CommaSiteId_Section, StringConstants.ini_CommaSiteId_Key, NotesText.Replace(((char)13).ToString() + ((char)10).ToString(), ",").Replace(((char)10).ToString(), ","), IniPathHelper.GetINIFile(StringConstants.INIFileName));
+                WritePrivateProfileString(StringConstants.ini_CommaSiteId_Section, StringConstants.ini_CommaSiteId_Key, NotesText.Replace("\r\n", ",").Replace("\n", ","), IniPathHelper.GetINIFile(StringConstants.INIFileName));
             }
             this.Close();
         }
@@ -367,7 +367,7 @@ public class ConfigForm : Form
             })).Aggregate<byte, string>(string.Empty, (string current, byte x) =>
             {
                 return current + (char)x;
-            }).Replace((((char)10)).ToString(), ((char)13).ToString() + ((char)10).ToString());
+            }).Replace("\n", "\r\n");
         }
 
         catch (Exception err)
